@@ -970,7 +970,7 @@ namespace PalettizeImaging
             0,
             0,
             0});
-            this.nudPaletteWidth.ValueChanged += new System.EventHandler(this.nudOnlyUpdate_ValueChanged);
+            this.nudPaletteWidth.ValueChanged += new System.EventHandler(this.nud_ValueChanged);
             // 
             // lblPaletteWeight
             // 
@@ -1011,7 +1011,7 @@ namespace PalettizeImaging
             0,
             0,
             0});
-            this.nudPaletteLength.ValueChanged += new System.EventHandler(this.nudOnlyUpdate_ValueChanged);
+            this.nudPaletteLength.ValueChanged += new System.EventHandler(this.nud_ValueChanged);
             // 
             // lblPaletteHieght
             // 
