@@ -268,6 +268,7 @@ namespace PalettizeImaging
             // 
             // btnRotate
             // 
+            this.btnRotate.BackColor = System.Drawing.Color.Transparent;
             this.btnRotate.Location = new System.Drawing.Point(116, 8);
             this.btnRotate.Name = "btnRotate";
             this.btnRotate.Size = new System.Drawing.Size(111, 28);
