@@ -337,7 +337,7 @@ namespace PalettizeImaging
             lsvCalc.Items[9].SubItems[1].Text = (nudLuggageWidth.Value * nudLuggageLength.Value * CData.listLuggage.Count * 100 /
                                                 (nudPaletteWidth.Value * nudPaletteLength.Value)).ToString("0.00");
             lsvCalc.Items[10].SubItems[1].Text = nudLuggageStep.Value.ToString();
-            lsvCalc.Items[11].SubItems[1].Text = (nudLuggageWidth.Value * nudLuggageLength.Value).ToString();
+            lsvCalc.Items[11].SubItems[1].Text = (nudLuggageWidth.Value * nudLuggageLength.Value * CData.listLuggage.Count).ToString();
             // Count is cast to Decimal so the product with the layer count stays in Decimal.
             lsvCalc.Items[12].SubItems[1].Text = ((Decimal)CData.listLuggage.Count * nudLuggageStep.Value).ToString();
             lsvCalc.Items[13].SubItems[1].Text = (nudLuggageHeight.Value * nudLuggageStep.Value).ToString();
