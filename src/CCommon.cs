@@ -46,7 +46,7 @@ namespace PalettizeImaging
             CLuggage ret = new CLuggage();
             // The X and Y searches are independent; the nearest X edge and nearest Y edge are
             // chosen separately, not as a pair.
-            int minDistance = int.MaxValue;
+            float minDistance = float.MaxValue;
 
             foreach (int x in set_x)
             {
@@ -56,9 +56,7 @@ namespace PalettizeImaging
                 // beats an equal right-face match for the same edge.
                 if (minDistance >= Math.Abs(x - pos_right))
                 {
-                    // Truncation to int can make a slightly larger distance compare as equal on a
-                    // later edge, letting it win.
-                    minDistance = (int)Math.Abs(x - pos_right);
+                    minDistance = Math.Abs(x - pos_right);
                     // Places the box so its right face sits on edge x; the result can be negative
                     // when x is smaller than the width.
                     ret.x = x - width;
@@ -68,13 +66,13 @@ namespace PalettizeImaging
                 float pos_left = mouse_x - width / 2;
                 if (minDistance >= Math.Abs(x - pos_left))
                 {
-                    minDistance = (int)Math.Abs(x - pos_left);
+                    minDistance = Math.Abs(x - pos_left);
                     ret.x = x;
                 }
             }
 
             // 接地させる座標にしたい場所を計算して返す
-            minDistance = int.MaxValue;
+            minDistance = float.MaxValue;
 
             foreach (int y in set_y)
             {
@@ -82,7 +80,7 @@ namespace PalettizeImaging
                 float pos_head = mouse_y + length / 2;
                 if (minDistance >= Math.Abs(y - pos_head))
                 {
-                    minDistance = (int)Math.Abs(y - pos_head);
+                    minDistance = Math.Abs(y - pos_head);
                     // Places the box so its far face sits on edge y; may be negative like X.
                     ret.y = y - length;
                 }
@@ -91,7 +89,7 @@ namespace PalettizeImaging
                 float pos_foot = mouse_y - length / 2;
                 if (minDistance >= Math.Abs(y - pos_foot))
                 {
-                    minDistance = (int)Math.Abs(y - pos_foot);
+                    minDistance = Math.Abs(y - pos_foot);
                     ret.y = y;
                 }
             }

@@ -43,6 +43,7 @@ namespace PalettizeImaging
         {
             FormVersion fv = new FormVersion();
             fv.ShowDialog();
+            fv.Dispose();
         }
 
         /// <summary>
@@ -59,6 +60,7 @@ namespace PalettizeImaging
             Single luggageWidth = (Single)nudLuggageWidth.Value;
             Single luggageLength = (Single)nudLuggageLength.Value;
 
+            Bitmap oldBitmap = bitmap;
             // The bitmap is the scaled pallet plus the margin on both sides. For example, 1100 mm
             // at 0.25 px/mm with a 20 px margin gives 275+40 = 315 px.
             bitmap = new Bitmap((Int32)(paletteWidth * drawRatio + drawAreaMargin * 2),
@@ -171,7 +173,18 @@ namespace PalettizeImaging
                 }
             }
 
+            g.Dispose();
+            brushDrawArea.Dispose();
+            brushPaletteFill.Dispose();
+            brushLuggageFill.Dispose();
+            brushRed.Dispose();
+            brushFontNumbering.Dispose();
+            penPaletteOutline.Dispose();
+            penLuggageOutline.Dispose();
+            redPen.Dispose();
+
             pcbMain.Image = bitmap;
+            oldBitmap.Dispose();
         }
 
         //  色変更

@@ -89,7 +89,10 @@ namespace PalettizeImaging.Tests
         public void PlaceShowsCandidateAndAddsItOnLeftClick()
         {
             Get<RadioButton>("rdbReplace").Checked = true;
+            Image shown = Get<PictureBox>("pcbMain").Image;
             Mouse("OnMouseMove", 1000, 1000);
+            // The picture that the redraw replaced is released.
+            Assert.Throws<ArgumentException>(() => shown.Width);
             Assert.Equal("X:1000 Y:1000", Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
             // The candidate's left edge at 630 mm.
             Assert.Equal(Color.Red.ToArgb(), Pixel(178, 250).ToArgb());
