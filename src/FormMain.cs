@@ -75,7 +75,7 @@ namespace PalettizeImaging
                                                     pcbLuggageFill.BackColor));
             Brush brushRed = new SolidBrush(Color.Red);
             Brush brushFontNumbering = new SolidBrush(picFontColor.BackColor);
-            Pen penPaletteOutline = new Pen(pcbPaletteOutline.BackColor, (Single)nudPaletteOutlineWidth.Value);
+            Pen penPaletteOutline = new Pen(pcbPaletteOutline.BackColor, paletteOutlineWidth);
             Pen penLuggageOutline = new Pen(pcbLuggageOutline.BackColor, (Single)nudLuggageOutlineWidth.Value);
             Pen redPen = new Pen(Color.Red, (Single)nudLuggageOutlineWidth.Value);
 
@@ -148,8 +148,8 @@ namespace PalettizeImaging
                         (nearLocation.enRotate ? luggageLength : luggageWidth) * drawRatio,
                         (nearLocation.enRotate ? luggageWidth : luggageLength) * drawRatio);
 
-                    toolStripStatusLabel.Text = "X:" + ((e.X - drawAreaMargin) / drawRatio).ToString() +
-                                                " Y:" + ((e.Y - drawAreaMargin) / drawRatio).ToString();
+                    toolStripStatusLabel.Text = "X:" + mouseX.ToString() +
+                                                " Y:" + mouseY.ToString();
                 }
                 else if (rdbRemove.Checked)
                 {
@@ -351,8 +351,7 @@ namespace PalettizeImaging
                                                 (nudPaletteWidth.Value * nudPaletteLength.Value)).ToString("0.00");
             lsvCalc.Items[10].SubItems[1].Text = nudLuggageStep.Value.ToString();
             lsvCalc.Items[11].SubItems[1].Text = (nudLuggageWidth.Value * nudLuggageLength.Value * CData.listLuggage.Count).ToString();
-            // Count is cast to Decimal so the product with the layer count stays in Decimal.
-            lsvCalc.Items[12].SubItems[1].Text = ((Decimal)CData.listLuggage.Count * nudLuggageStep.Value).ToString();
+            lsvCalc.Items[12].SubItems[1].Text = (CData.listLuggage.Count * nudLuggageStep.Value).ToString();
             lsvCalc.Items[13].SubItems[1].Text = (nudLuggageHeight.Value * nudLuggageStep.Value).ToString();
             lsvCalc.Items[14].SubItems[1].Text = nudLuggageWeight.Value.ToString();
             lsvCalc.Items[15].SubItems[1].Text = (nudLuggageWeight.Value * CData.listLuggage.Count * nudLuggageStep.Value).ToString();
