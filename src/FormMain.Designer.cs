@@ -56,7 +56,7 @@ namespace PalettizeImaging
             this.chItem = new System.Windows.Forms.ColumnHeader();
             this.chData = new System.Windows.Forms.ColumnHeader();
             this.ctmsCalcListView = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.コピーCToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.コピーCCalcListViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.grbOperate = new System.Windows.Forms.GroupBox();
             this.rdbRemove = new System.Windows.Forms.RadioButton();
             this.rdbReplace = new System.Windows.Forms.RadioButton();
@@ -74,7 +74,7 @@ namespace PalettizeImaging
             this.chY2 = new System.Windows.Forms.ColumnHeader();
             this.chRotate = new System.Windows.Forms.ColumnHeader();
             this.ctmsLuggageListView = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.コピーCListViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.コピーCLuggageListViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.btnClearData = new System.Windows.Forms.Button();
             this.tabPageSetting = new System.Windows.Forms.TabPage();
             this.grbLuggage = new System.Windows.Forms.GroupBox();
@@ -366,16 +366,16 @@ namespace PalettizeImaging
             // ctmsCalcListView
             // 
             this.ctmsCalcListView.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.コピーCToolStripMenuItem});
+            this.コピーCCalcListViewToolStripMenuItem});
             this.ctmsCalcListView.Name = "ctmsCalcListView";
             this.ctmsCalcListView.Size = new System.Drawing.Size(115, 26);
             // 
-            // コピーCToolStripMenuItem
+            // コピーCCalcListViewToolStripMenuItem
             // 
-            this.コピーCToolStripMenuItem.Name = "コピーCToolStripMenuItem";
-            this.コピーCToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
-            this.コピーCToolStripMenuItem.Text = "コピー(&C)";
-            this.コピーCToolStripMenuItem.Click += new System.EventHandler(this.コピーCCalcListViewToolStripMenuItem_Click);
+            this.コピーCCalcListViewToolStripMenuItem.Name = "コピーCCalcListViewToolStripMenuItem";
+            this.コピーCCalcListViewToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
+            this.コピーCCalcListViewToolStripMenuItem.Text = "コピー(&C)";
+            this.コピーCCalcListViewToolStripMenuItem.Click += new System.EventHandler(this.コピーCCalcListViewToolStripMenuItem_Click);
             // 
             // grbOperate
             // 
@@ -536,16 +536,16 @@ namespace PalettizeImaging
             // ctmsLuggageListView
             // 
             this.ctmsLuggageListView.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.コピーCListViewToolStripMenuItem});
+            this.コピーCLuggageListViewToolStripMenuItem});
             this.ctmsLuggageListView.Name = "contextMenuStripListView";
             this.ctmsLuggageListView.Size = new System.Drawing.Size(115, 26);
             // 
-            // コピーCListViewToolStripMenuItem
+            // コピーCLuggageListViewToolStripMenuItem
             // 
-            this.コピーCListViewToolStripMenuItem.Name = "コピーCListViewToolStripMenuItem";
-            this.コピーCListViewToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
-            this.コピーCListViewToolStripMenuItem.Text = "コピー(&C)";
-            this.コピーCListViewToolStripMenuItem.Click += new System.EventHandler(this.コピーCLuggageListViewToolStripMenuItem_Click);
+            this.コピーCLuggageListViewToolStripMenuItem.Name = "コピーCLuggageListViewToolStripMenuItem";
+            this.コピーCLuggageListViewToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
+            this.コピーCLuggageListViewToolStripMenuItem.Text = "コピー(&C)";
+            this.コピーCLuggageListViewToolStripMenuItem.Click += new System.EventHandler(this.コピーCLuggageListViewToolStripMenuItem_Click);
             // 
             // btnClearData
             // 
@@ -1334,12 +1334,12 @@ namespace PalettizeImaging
         private System.Windows.Forms.ContextMenuStrip ctmsPictureBox;
         private System.Windows.Forms.ToolStripMenuItem コピーCPictureBoxToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip ctmsLuggageListView;
-        private System.Windows.Forms.ToolStripMenuItem コピーCListViewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem コピーCLuggageListViewToolStripMenuItem;
         private System.Windows.Forms.ListView lsvCalc;
         private System.Windows.Forms.ColumnHeader chItem;
         private System.Windows.Forms.ColumnHeader chData;
         private System.Windows.Forms.ContextMenuStrip ctmsCalcListView;
-        private System.Windows.Forms.ToolStripMenuItem コピーCToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem コピーCCalcListViewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 編集EToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem イメージをコピーToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 位置情報をコピーToolStripMenuItem;

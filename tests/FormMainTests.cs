@@ -282,13 +282,13 @@ namespace PalettizeImaging.Tests
                 Assert.Equal(new Size(315, 315), copied.Size);
                 Assert.Equal(Pixel(80, 60), copied.GetPixel(80, 60));
             }
-            foreach (string item in new[] { "位置情報をコピーToolStripMenuItem", "コピーCListViewToolStripMenuItem" })
+            foreach (string item in new[] { "位置情報をコピーToolStripMenuItem", "コピーCLuggageListViewToolStripMenuItem" })
             {
                 Clipboard.SetText("-");
                 Menu(item);
                 Assert.Equal("No,X1,Y1,X2,Y2,回転\r\n1,0,0,470,330,\r\n", Clipboard.GetText().Replace(Environment.NewLine, "\r\n"));
             }
-            foreach (string item in new[] { "計算結果をコピーToolStripMenuItem", "コピーCToolStripMenuItem" })
+            foreach (string item in new[] { "計算結果をコピーToolStripMenuItem", "コピーCCalcListViewToolStripMenuItem" })
             {
                 Clipboard.SetText("-");
                 Menu(item);
